@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Train
+{
+    public partial class App : Application
+    {
+    }
+}
