@@ -58,7 +58,7 @@ namespace Train
 		public Data()
 		{
 			String exeFolder = AppDomain.CurrentDomain.BaseDirectory;
-			mapImage_ = new Bitmap( exeFolder + @"\img\map.png" );
+			mapImage_ = new Bitmap( Path.Combine( exeFolder, "img", "map.png" ) );
 			// The back image must match the 3192-pixel map that GetTown and Draw assume.
 			backImage_ = new Bitmap( 3192, 3192 );
 		}
