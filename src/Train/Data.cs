@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
@@ -42,6 +43,21 @@ namespace Train
 		{
 			get{ return groundList_; }
 			set{ groundList_ = value; }
+		}
+
+		// 鉄道模型の照明と信号 (FormLight, FormSignal と設定画面が共有)
+		private List<DataItem> ligthData_ = new List<DataItem>();
+		public List<DataItem> LigthData
+		{
+			get{ return ligthData_; }
+			set{ ligthData_ = value; }
+		}
+
+		private List<DataItemSignal> signalData_ = new List<DataItemSignal>();
+		public List<DataItemSignal> SignalData
+		{
+			get{ return signalData_; }
+			set{ signalData_ = value; }
 		}
 
 		private Bitmap mapImage_;
