@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -55,6 +56,22 @@ namespace Train.Tests
         private Line Line(int index)
         {
             return (Line)main_.Data.LineList[index];
+        }
+
+        [Fact]
+        public void StartShowsTheMapThatDataDraws()
+        {
+            Assert.True(main_.Visible);
+            Assert.True(line_.Visible);
+            using (Bitmap bitmap = new Bitmap(3192, 3192))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                main_.Data.Draw(graphics);
+                Assert.Equal(Color.FromArgb(60, 140, 60), bitmap.GetPixel(500, 150));      // ground
+                Assert.Equal(Color.FromArgb(154, 205, 50), bitmap.GetPixel(180, 50));      // 山手線
+                Assert.Equal(Color.FromArgb(255, 255, 255), bitmap.GetPixel(100, 50));     // 東京
+                Assert.Equal(Color.FromArgb(255, 255, 255), bitmap.GetPixel(1000, 1000));  // map.png
+            }
         }
 
         [Fact]
