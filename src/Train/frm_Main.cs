@@ -415,9 +415,9 @@ namespace train
         private void btn_Origin_Click_1(object sender, System.EventArgs e)
         {
             this.PictureBox1.Width = 224;
-            this.PictureBox1.Height = 232;
+            this.PictureBox1.Height = 264;
             this.PictureBox1.Width = 224;
-            this.PictureBox1.Height = 232;
+            this.PictureBox1.Height = 264;
             this.PictureBox1.Left = 8;
             this.PictureBox1.Top = 8;
         }
@@ -452,33 +452,31 @@ namespace train
         }
 
         /// <summary>
-        /// The step is 20% of the current offset, not a fixed amount. Left 8 becomes 10 and -19
-        /// becomes -15. Math.Round rounds to even, so with |Left| of 2 or less the box does not
-        /// move: 2 gives 2.4, which rounds back to 2.
+        /// The step is 20% of the map's current width, so it grows and shrinks with the zoom and
+        /// carries the box across 0. From the designer layout Left 8 becomes 53.
         /// </summary>
         private void btn_Left_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left + Math.Abs((double)(0.2d * PictureBox1.Left)))));
+            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left + Math.Abs((double)(0.2d * PictureBox1.Width)))));
         }
 
         private void btn_Right_Click(object sender, System.EventArgs e)
         {
-            // Mirror of the left button. Left 8 becomes 6, and -19 becomes -23. The same dead zone
-            // applies near 0.
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left - Math.Abs((double)(0.2d * PictureBox1.Left)))));
+            // Mirror of the left button. Left 8 becomes -37.
+            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left - Math.Abs((double)(0.2d * PictureBox1.Width)))));
         }
 
         /// <summary>
-        /// Same proportional step as the left button, applied to Top.
+        /// Same step as the left button, 20% of the map's current height, applied to Top.
         /// </summary>
         private void btn_up_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top + Math.Abs((double)(0.2d * PictureBox1.Top)))));
+            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top + Math.Abs((double)(0.2d * PictureBox1.Height)))));
         }
 
         private void btn_Down_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top - Math.Abs((double)(0.2d * PictureBox1.Top)))));
+            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top - Math.Abs((double)(0.2d * PictureBox1.Height)))));
         }
 
         /// <summary>

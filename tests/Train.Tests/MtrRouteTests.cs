@@ -65,29 +65,30 @@ namespace Train.Tests
                 Assert.Equal(new Rectangle(10, 10, 179, 211), Map(form).Bounds);
                 Click(form, "+");
                 Click(form, "Origin");
-                Assert.Equal(new Rectangle(8, 8, 224, 232), Map(form).Bounds);
+                Assert.Equal(new Rectangle(8, 8, 224, 264), Map(form).Bounds);
             }
         }
 
         [Fact]
-        public void PanButtonsMoveTheMapByAFifthOfItsOffset()
+        public void PanButtonsMoveTheMapByAFifthOfItsSizeAcrossTheEdge()
         {
             using (frm_Main form = ShowForm())
             {
                 Click(form, "<");
-                Assert.Equal(new Point(10, 8), Map(form).Location);
+                Assert.Equal(new Point(53, 8), Map(form).Location);
                 Click(form, "^");
-                Assert.Equal(new Point(10, 10), Map(form).Location);
+                Assert.Equal(new Point(53, 61), Map(form).Location);
                 Click(form, ">");
-                Assert.Equal(new Point(8, 10), Map(form).Location);
+                Assert.Equal(new Point(8, 61), Map(form).Location);
                 Click(form, "v");
                 Assert.Equal(new Point(8, 8), Map(form).Location);
-                // Past the left edge the same buttons keep moving outward and inward.
+                // Past 0 the same step goes on, and it grows with the zoom.
+                Click(form, ">");
+                Click(form, "v");
+                Assert.Equal(new Point(-37, -45), Map(form).Location);
                 Click(form, "+");
                 Click(form, ">");
-                Assert.Equal(-23, Map(form).Left);
-                Click(form, "<");
-                Assert.Equal(-18, Map(form).Left);
+                Assert.Equal(-118, Map(form).Left);
             }
         }
 
