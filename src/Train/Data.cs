@@ -494,9 +494,9 @@ namespace Train
 		{
 			for( int i=0; i<LineList.Count; i++ ) {
 				Line line = (Line)LineList[i];
-				// Removing inside a forward loop skips the entry that slides into position j. Two
-				// matching ids next to each other leave the second one behind.
-				for( int j=0; j<line.StationList.Count; j++ ) {
+				// The loop runs backwards, so no entry slides past it when one is removed. Two
+				// matching ids next to each other are both removed.
+				for( int j=line.StationList.Count-1; j>=0; j-- ) {
 					int idd = (int)line.StationList[j];
 					if( idd == idx ) line.StationList.RemoveAt( j );
 				}
@@ -504,8 +504,7 @@ namespace Train
 
 			for( int i=0; i<LineList.Count; i++ ) {
 				Line line = (Line)LineList[i];
-				// This runs after the removal, so entries equal to idx can only be leftovers. They
-				// are shifted down to idx - 1 like the higher ids.
+				// This runs after the removal, so only the higher ids are left to shift down.
 				for( int j=0; j<line.StationList.Count; j++ ) {
 					int idd = (int)line.StationList[j];
 					if( idd >= idx ) line.StationList[j] = (int)(idd - 1);
@@ -527,12 +526,13 @@ namespace Train
 		/// <summary>
 		/// Rebuilds LineList in company order and renumbers each company's line ids to match. A
 		/// line no company refers to is dropped. A line listed by two companies appears twice.
-		/// Line.CompanyId is kept as it is.
+		/// Line.CompanyId is kept as it is. The stations' owner entries follow the new line ids.
 		/// </summary>
 		public void CompactionCompanyLine()
 		{
 			// 路線削除によってできた非連続の領域を連続に詰め直す
 			ArrayList list = new ArrayList();
+			Hashtable newLineId = new Hashtable();
 			int idCount = 0;
 			for( int i=0; i<CompanyList.Count; i++ ) {
 				Company company = (Company)CompanyList[i];
@@ -540,6 +540,7 @@ namespace Train
 					int lineId = (int)company.LineList[j];
 					Line line = (Line)LineList[lineId];
 					list.Add( line );
+					newLineId[lineId] = idCount;
 					company.LineList[j] = (Int32)idCount;
 					idCount++;
 				}
@@ -551,6 +552,15 @@ namespace Train
 			for( int i=0; i<LineList.Count; i++ ) {
 				Line line = (Line)LineList[i];
 				line.Id = i;
+			}
+
+			// 駅の所有者の路線IDも詰め直す
+			for( int i=0; i<StationList.Count; i++ ) {
+				Station station = (Station)StationList[i];
+				for( int j=0; j<station.OwnerList.Count; j++ ) {
+					Owner owner = (Owner)station.OwnerList[j];
+					if( newLineId.ContainsKey( owner.LineId ) ) owner.LineId = (int)newLineId[owner.LineId];
+				}
 			}
 		}
 
@@ -703,7 +713,7 @@ namespace Train
 			float yy = (float)y / dist;
 
 			// 地図の外ならnull
-			if ( x < 0 || y < 0 || x > 3192 || y > 3192 ) return null;
+			if ( x < 0 || y < 0 || x >= 3192 || y >= 3192 ) return null;
 			else{
 				x = (int)xx;
 				y = (int)yy;
@@ -977,12 +987,12 @@ namespace Train
 		/// </summary>
 		public void Draw( Graphics graphics )
 		{
-			// The Graphics object is created before the early return, and that path never disposes
-			// it.
+			// The Graphics object is created before the early return, so that path disposes it too.
 			Bitmap backImage = backImage_;
 			Graphics graphics0 = Graphics.FromImage( backImage );
 			if( mapUpdateRequest_ == false ) {
 				graphics.DrawImage( backImage_, 0, 0, 3192, 3192 );
+				graphics0.Dispose();
                 return;
 			}
 		
@@ -1111,6 +1121,7 @@ namespace Train
 			pn3.Dispose();
 			sb4.Dispose();
 			sb5.Dispose();
+			fnt.Dispose();
 
 			graphics.DrawImage( backImage_, 0, 0 );
 			graphics0.Dispose();

@@ -214,8 +214,14 @@ namespace Train {
             Line line = line_;
             // 新規路線
             if ( line.StationList.Count < 2) {
-                line.StationList.Add(stationA_.Id);
-                line.StationList.Add(stationB_.Id);
+                if(company.Money >= price_){
+                    line.StationList.Add(stationA_.Id);
+                    line.StationList.Add(stationB_.Id);
+                    company.Money -= price_;
+                }
+                else{
+                    textBox4.Text = "予算が足りません";
+                }
             }
             else{
                 int station_index0 = (int) line.StationList[0];

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -75,8 +76,9 @@ namespace Train.Tests
         }
 
         [Fact]
-        public void NewLineGetsBothStations()
+        public void NewLineGetsBothStationsAndIsPaidFor()
         {
+            long money = main_.Company.Money;
             ((ComboBox)line_.Controls.Find("comboBox1", false)[0]).SelectedIndex = 1;
             ClickMap(300, 70);
             Press("button2");
@@ -88,6 +90,7 @@ namespace Train.Tests
             Assert.Equal("建設費:25200000", Text("textBox4"));
             Press("button1");
             Assert.Equal(new object[] { 2, 3 }, Line(1).StationList.ToArray());
+            Assert.Equal(money - 25200000, main_.Company.Money);
         }
 
         [Fact]
@@ -175,6 +178,27 @@ namespace Train.Tests
             Assert.Null(data_.GetTown(10, 3193));
             // On the map, but below the rows the starting data holds.
             Assert.Null(data_.GetTown(10, 200));
+        }
+
+        [Fact]
+        public void SavingAfterALineIsDeletedRenumbersTheStationOwnersLines()
+        {
+            Owner owner = new Owner();
+            owner.LineId = 1;
+            ((Station)data_.StationList[2]).OwnerList.Add(owner);
+            data_.GetPlayerCompany().LineList.RemoveAt(0);   // 山手線 is deleted
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                data_.Write(folder);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+            Assert.Equal("中央線", ((Line)data_.LineList[0]).Name);
+            Assert.Equal(0, owner.LineId);
         }
 
         [Fact]
