@@ -57,6 +57,8 @@ namespace Train
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
+            // With no row, or the empty new row, selected there is no light to switch.
+            if (!(dataItemGrid.SelectedValue is DataItem)) return;
             if (((DataItem)dataItemGrid.SelectedValue).Status == false)
             {
                 ((DataItem)dataItemGrid.SelectedValue).Status = true;
@@ -73,10 +75,11 @@ namespace Train
 
         /// <summary>
         /// Only the file name is kept, so the picture must sit in the icons folder next to the
-        /// executable to be shown.
+        /// executable to be shown. With no light selected there is nothing to give a picture.
         /// </summary>
         private void MenuItem_Click_1(object sender, RoutedEventArgs e)
         {
+            if (!(dataItemGrid.SelectedValue is DataItem)) return;
             Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
             dlg.Filter = "Daten|*.bmp";
 
