@@ -14,6 +14,8 @@ namespace train
     {
         // 构造函数
         ObservableCollection<station> stations = new ObservableCollection<station>();
+        // The client of the latest query; replies to earlier ones are dropped.
+        WebClient lastClient;
         /// <summary>
         /// The date picker starts at the current date and time, so a query made without touching it
         /// uses today.
@@ -38,21 +40,21 @@ namespace train
             WebClient webClient = new WebClient();
             string starting = System.Net.HttpUtility.UrlEncode(textBox1.Text);
             string arrive = System.Net.HttpUtility.UrlEncode(textBox2.Text);
-            // ValueString is the picker's display text, so its format follows the phone's culture;
-            // only '/' separators are rewritten to '-'.
-            string dateString = this.datePicker.ValueString;
-            dateString = dateString.Replace('/', '-');
+            // The service takes the date as year-month-day, whatever the phone's culture shows.
+            string dateString = this.datePicker.Value.Value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
 
             string address = "http://www.webxml.com.cn/webservices/DomesticAirline.asmx/getDomesticAirlinesTime?startCity="
                              + starting + "&lastCity=" + arrive + "&theDate=" + dateString + "&userID=";
-            // Each click creates a new client with its own handler, so overlapping queries can
-            // each add results to the shared collection.
+            // Each click creates a new client with its own handler; only the latest one's reply
+            // fills the shared collection.
+            lastClient = webClient;
             webClient.DownloadStringCompleted += new DownloadStringCompletedEventHandler(client_DownloadStringCompleted);
             webClient.DownloadStringAsync(new Uri(address));
         }
 
         private void client_DownloadStringCompleted(object sender, DownloadStringCompletedEventArgs e)
         {
+            if (sender != lastClient) return;
             string returnstring = null;
             try
             {
