@@ -507,7 +507,7 @@ namespace Train
 				// This runs after the removal, so only the higher ids are left to shift down.
 				for( int j=0; j<line.StationList.Count; j++ ) {
 					int idd = (int)line.StationList[j];
-					if( idd >= idx ) line.StationList[j] = (int)(idd - 1);
+					if( idd >= idx ) line.StationList[j] = idd - 1;
 				}
 			}
 
@@ -541,7 +541,7 @@ namespace Train
 					Line line = (Line)LineList[lineId];
 					list.Add( line );
 					newLineId[lineId] = idCount;
-					company.LineList[j] = (Int32)idCount;
+					company.LineList[j] = idCount;
 					idCount++;
 				}
 			}
@@ -589,7 +589,7 @@ namespace Train
 				}
 
 				// 参照なし
-				if( existF == 0 ) list.Add( (Station)StationList[i] );
+				if( existF == 0 ) list.Add( StationList[i] );
 			}
 
 			ArrayList list2 = new ArrayList();
@@ -613,7 +613,7 @@ namespace Train
 					line.StationList[j] = k;
 					// The old index is read straight out of StationList. This relies on line
 					// station entries still holding list positions at this point.
-					if( existF == 0 ) list2.Add( (Station)StationList[idx] );
+					if( existF == 0 ) list2.Add( StationList[idx] );
 				}
 			}
 
@@ -709,8 +709,8 @@ namespace Train
 		public Town GetTown( int x, int y )
 		{
 			float dist = 24.9375F;
-			float xx = (float)x / dist;
-			float yy = (float)y / dist;
+			float xx = x / dist;
+			float yy = y / dist;
 
 			// 地図の外ならnull
 			if ( x < 0 || y < 0 || x >= 3192 || y >= 3192 ) return null;
@@ -817,10 +817,10 @@ namespace Train
 					if(  person / 3 > station.Person ) {
 						// Random.Next throws if its argument is negative. A zero argument always
 						// gives 0.
-						station.Person += 2 + rand.Next( (int)person / 100 );
+						station.Person += 2 + rand.Next( person / 100 );
 					}
 					else{
-						station.Person -= 1 + rand.Next( (int)person / 800 );
+						station.Person -= 1 + rand.Next( person / 800 );
 					}
                 }
 			}
@@ -902,7 +902,7 @@ namespace Train
 							dist = 5 * itx - dist;
 							// The integer division comes first, so a station with fewer than 2000
 							// people adds nothing.
-							int person = (int)(stationD.Person / 2000) * dist;
+							int person = stationD.Person / 2000 * dist;
 							td.Person += person;
 						}
 					}
@@ -958,7 +958,7 @@ namespace Train
 
 		public void SetTownResort()
 		{
-			Town center = GetTown( (int)1240, (int)1130 );
+			Town center = GetTown( 1240, 1130 );
 			for( int i=0; i<TownList.Count; i++ ) {
 				Town td = (Town)TownList[i];
 				int dx = center.X - td.X;
@@ -988,8 +988,7 @@ namespace Train
 		public void Draw( Graphics graphics )
 		{
 			// The Graphics object is created before the early return, so that path disposes it too.
-			Bitmap backImage = backImage_;
-			Graphics graphics0 = Graphics.FromImage( backImage );
+			Graphics graphics0 = Graphics.FromImage( backImage_ );
 			if( mapUpdateRequest_ == false ) {
 				graphics.DrawImage( backImage_, 0, 0, 3192, 3192 );
 				graphics0.Dispose();
@@ -1074,8 +1073,8 @@ namespace Train
 				Line line = (Line)lineList_[i];
 				Company cd = (Company)CompanyList[line.CompanyId];
 				SolidBrush sb = new SolidBrush( Color.FromArgb( 255, 
-					(int)line.Color.R, (int)line.Color.G, (int)line.Color.B ) );
-				Pen pen = new Pen( sb, (float)8 );
+					line.Color.R, line.Color.G, line.Color.B ) );
+				Pen pen = new Pen( sb, 8 );
 				Point [] pn = new Point[line.StationList.Count];
 				for( int j=0; j<line.StationList.Count; j++ ) {
 					Station sd = (Station)stationList_[(int)line.StationList[j]];
@@ -1115,7 +1114,7 @@ namespace Train
 					sd.Name,
 					fnt,
 					sb4,
-					(float)(tx+8), (float)(ty-7)
+					tx+8, ty-7
 					);
 			}
 			pn3.Dispose();

@@ -188,9 +188,6 @@ namespace Train {
         private void button1_Click(object sender, System.EventArgs e)
         {
             FormMain parentForm = (FormMain)Owner;
-            Data data = parentForm.Data;
-            
-            Station station0 = stationA_;
             Company company = parentForm.Company;
 
             if (stationA_== null || stationB_ == null){
@@ -231,17 +228,17 @@ namespace Train {
                     // The start station must be one end of the line. At the first station B is
                     // inserted in front, at the last it is appended, so StationList stays ordered
                     // from end to end.
-                    if(station0.Id == station_index0){
+                    if(stationA_.Id == station_index0){
                         line.StationList.Insert(0, stationB_.Id);
                         company.Money -= price_;
                     }
-                    else if (station0.Id == station_index1){
+                    else if (stationA_.Id == station_index1){
                         line.StationList.Add(stationB_.Id);
                         company.Money -= price_;
                     }
                     // 支線分岐・新線開始の可能性
                     else{
-                        DialogResult r = MessageBox.Show("支線・新線の建設になります（未作成機能）", "確認", MessageBoxButtons.OK);
+                        MessageBox.Show("支線・新線の建設になります（未作成機能）", "確認", MessageBoxButtons.OK);
                     }
                 }
                 else{

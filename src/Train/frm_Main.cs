@@ -400,8 +400,8 @@ namespace train
 		{
 			PictureBox1.Width = checked((int)Math.Round(PictureBox1.Width * 1.2d));
 			PictureBox1.Height = checked((int)Math.Round(PictureBox1.Height * 1.2d));
-			PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left - 0.1d * PictureBox1.Width)));
-			PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top - 0.1d * PictureBox1.Height)));
+			PictureBox1.Left = checked((int)Math.Round(PictureBox1.Left - 0.1d * PictureBox1.Width));
+			PictureBox1.Top = checked((int)Math.Round(PictureBox1.Top - 0.1d * PictureBox1.Height));
 		}
 
 		private void PictureBox1_MouseMove(object sender, MouseEventArgs e)
@@ -414,8 +414,6 @@ namespace train
         /// </summary>
         private void btn_Origin_Click_1(object sender, System.EventArgs e)
         {
-            this.PictureBox1.Width = 224;
-            this.PictureBox1.Height = 264;
             this.PictureBox1.Width = 224;
             this.PictureBox1.Height = 264;
             this.PictureBox1.Left = 8;
@@ -433,8 +431,8 @@ namespace train
             // This uses the width already enlarged above, so the two steps must stay in this
             // order. Example from the designer layout: width 224 becomes 269 and Left 8 becomes
             // -19. Height 264 becomes 317 and Top 8 becomes -24.
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left - 0.1d * PictureBox1.Width)));
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top - 0.1d * PictureBox1.Height)));
+            PictureBox1.Left = checked((int)Math.Round(PictureBox1.Left - 0.1d * PictureBox1.Width));
+            PictureBox1.Top = checked((int)Math.Round(PictureBox1.Top - 0.1d * PictureBox1.Height));
         }
 
         /// <summary>
@@ -447,8 +445,8 @@ namespace train
             PictureBox1.Height = checked((int)Math.Round(PictureBox1.Height * 0.8d));
             // Math.Abs makes Left only increase or stay the same. Example: -19 becomes -15, and 8
             // becomes 10.
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left + Math.Abs((double)(PictureBox1.Left * 0.2d)))));
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top + Math.Abs((double)(PictureBox1.Top * 0.2d)))));
+            PictureBox1.Left = checked((int)Math.Round(PictureBox1.Left + Math.Abs(PictureBox1.Left * 0.2d)));
+            PictureBox1.Top = checked((int)Math.Round(PictureBox1.Top + Math.Abs(PictureBox1.Top * 0.2d)));
         }
 
         /// <summary>
@@ -457,13 +455,13 @@ namespace train
         /// </summary>
         private void btn_Left_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left + Math.Abs((double)(0.2d * PictureBox1.Width)))));
+            PictureBox1.Left = checked((int)Math.Round(PictureBox1.Left + Math.Abs(0.2d * PictureBox1.Width)));
         }
 
         private void btn_Right_Click(object sender, System.EventArgs e)
         {
             // Mirror of the left button. Left 8 becomes -37.
-            PictureBox1.Left = checked((int)Math.Round((double)((double)PictureBox1.Left - Math.Abs((double)(0.2d * PictureBox1.Width)))));
+            PictureBox1.Left = checked((int)Math.Round(PictureBox1.Left - Math.Abs(0.2d * PictureBox1.Width)));
         }
 
         /// <summary>
@@ -471,12 +469,12 @@ namespace train
         /// </summary>
         private void btn_up_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top + Math.Abs((double)(0.2d * PictureBox1.Height)))));
+            PictureBox1.Top = checked((int)Math.Round(PictureBox1.Top + Math.Abs(0.2d * PictureBox1.Height)));
         }
 
         private void btn_Down_Click(object sender, System.EventArgs e)
         {
-            PictureBox1.Top = checked((int)Math.Round((double)((double)PictureBox1.Top - Math.Abs((double)(0.2d * PictureBox1.Height)))));
+            PictureBox1.Top = checked((int)Math.Round(PictureBox1.Top - Math.Abs(0.2d * PictureBox1.Height)));
         }
 
         /// <summary>
