@@ -9,7 +9,7 @@ namespace Train
     {
         private static readonly Dictionary<int, bool> outputs = new Dictionary<int, bool>();
 
-        public static void Ligth(int adress, bool value)
+        public static void Light(int adress, bool value)
         {
             outputs[adress] = value;
             Trace.WriteLine("Interface: address " + adress + (value ? " on" : " off"));

@@ -28,7 +28,7 @@ namespace Train
             System.Windows.Data.CollectionViewSource dataItemViewSource =
                 ((System.Windows.Data.CollectionViewSource)(this.FindResource("dataItemViewSource")));
             // The grid edits the shared DataItem objects directly; there is no separate save step.
-            dataItemViewSource.Source = data.LigthData; 
+            dataItemViewSource.Source = data.LightData; 
         }
 
         /// <summary>
@@ -64,12 +64,12 @@ namespace Train
                 ((DataItem)dataItemGrid.SelectedValue).Status = true;
                 // Switching on sends true unless the light is inverted (Chance), which matches
                 // what FormLight sends.
-                CommunicationToInterface.Ligth(((DataItem)dataItemGrid.SelectedValue).Adress, !((DataItem)dataItemGrid.SelectedValue).Chance);
+                CommunicationToInterface.Light(((DataItem)dataItemGrid.SelectedValue).Adress, !((DataItem)dataItemGrid.SelectedValue).Chance);
             }
             else
             {
                 ((DataItem)dataItemGrid.SelectedValue).Status = false;
-                CommunicationToInterface.Ligth(((DataItem)dataItemGrid.SelectedValue).Adress, ((DataItem)dataItemGrid.SelectedValue).Chance);
+                CommunicationToInterface.Light(((DataItem)dataItemGrid.SelectedValue).Adress, ((DataItem)dataItemGrid.SelectedValue).Chance);
             }
         }
 
@@ -88,10 +88,10 @@ namespace Train
                 DataItem data = (DataItem)dataItemGrid.SelectedValue;
                 // Removing the item and adding it again moves it to the end of the list. The local
                 // variable data shadows the field, which is why this.data is used.
-                this.data.LigthData.Remove(data);
+                this.data.LightData.Remove(data);
                 data.IconFileName = Path.GetFileName(dlg.FileName);
-                this.data.LigthData.Add(data);
-                dataItemGrid.ItemsSource = this.data.LigthData;
+                this.data.LightData.Add(data);
+                dataItemGrid.ItemsSource = this.data.LightData;
             }
         }
     }

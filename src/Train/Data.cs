@@ -46,11 +46,11 @@ namespace Train
 		}
 
 		// 鉄道模型の照明と信号 (FormLight, FormSignal と設定画面が共有)
-		private List<DataItem> ligthData_ = new List<DataItem>();
-		public List<DataItem> LigthData
+		private List<DataItem> lightData_ = new List<DataItem>();
+		public List<DataItem> LightData
 		{
-			get{ return ligthData_; }
-			set{ ligthData_ = value; }
+			get{ return lightData_; }
+			set{ lightData_ = value; }
 		}
 
 		private List<DataItemSignal> signalData_ = new List<DataItemSignal>();

@@ -21,7 +21,7 @@ namespace Train
         /// </summary>
         private ToggleButton[] toggleButton = new ToggleButton[12];
         /// <summary>
-        /// One-based position in LigthData of the first light on the current page; it moves in
+        /// One-based position in LightData of the first light on the current page; it moves in
         /// steps of 12.
         /// </summary>
         private int currentIndex = 1;      
@@ -37,7 +37,7 @@ namespace Train
         }
         /// <summary>
         /// StartIndex and EndIndex are one-based and inclusive, and button slot i shows
-        /// LigthData[StartIndex + i - 1]. For example, page 2 is ShowButton(13, 24), so slots 0 to
+        /// LightData[StartIndex + i - 1]. For example, page 2 is ShowButton(13, 24), so slots 0 to
         /// 11 show items 12 to 23.
         /// </summary>
         private void ShowButton(int StartIndex, int EndIndex)
@@ -70,7 +70,7 @@ namespace Train
                 TextBlock textBlockHeadline = new TextBlock();
                 textBlockHeadline.FontSize = 16;
                 textBlockHeadline.FontWeight = FontWeights.Bold;
-                textBlockHeadline.Text = daten.LigthData[StartIndex + i - 1].Headline;
+                textBlockHeadline.Text = daten.LightData[StartIndex + i - 1].Headline;
                                 
                 //Position in der Gridreihe
                 Grid.SetColumn(textBlockHeadline, 0);
@@ -86,7 +86,7 @@ namespace Train
                     // Icons are looked up in the icons folder beside the executable, and each
                     // light stores only the file name.
                     string directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + "\\icons\\";
-                    String filename = daten.LigthData[StartIndex + i - 1].IconFileName; 
+                    String filename = daten.LightData[StartIndex + i - 1].IconFileName; 
                     string path = directory + filename;
 
                     // A missing or unreadable icon is ignored, and the button is shown without a
@@ -111,7 +111,7 @@ namespace Train
                 toggleButton[i].Checked += new RoutedEventHandler(toggleButton_Checked);
                 toggleButton[i].Unchecked += new RoutedEventHandler(toggleButton_Unchecked);
 
-                toggleButton[i].IsChecked = daten.LigthData[StartIndex + i - 1].Status;
+                toggleButton[i].IsChecked = daten.LightData[StartIndex + i - 1].Status;
             }
         }
 
@@ -137,7 +137,7 @@ namespace Train
         {
             ToggleButton button = (ToggleButton)sender;
             int index = (int)button.Tag;
-            daten.LigthData[index].Status = !daten.LigthData[index].Status;
+            daten.LightData[index].Status = !daten.LightData[index].Status;
             ClickCheckBox(index,true);
         }
         /// <summary>
@@ -152,17 +152,17 @@ namespace Train
                 index = index - 12;
             }
 
-            toggleButton[index].IsChecked = daten.LigthData[Index].Status;
-            int adress = daten.LigthData[Index].Adress;
+            toggleButton[index].IsChecked = daten.LightData[Index].Status;
+            int adress = daten.LightData[Index].Adress;
             // Chance marks an inverted output, so the interface then gets the opposite of the
             // shown state.
-            if (daten.LigthData[Index].Chance == false)
+            if (daten.LightData[Index].Chance == false)
             {
-                CommunicationToInterface.Ligth(adress, toggleButton[index].IsChecked.Value);
+                CommunicationToInterface.Light(adress, toggleButton[index].IsChecked.Value);
             }
             else
             {
-                CommunicationToInterface.Ligth(adress, !toggleButton[index].IsChecked.Value);
+                CommunicationToInterface.Light(adress, !toggleButton[index].IsChecked.Value);
             }
             // The all-on loop passes false here. Rechecking would uncheck the all button after the
             // first light, and the loop reads that button for every remaining light.
@@ -171,9 +171,9 @@ namespace Train
                 //ALL Button setzen
                 bool allon = true;
                 // This stays true for an empty list.
-                for (int i = 0; i < daten.LigthData.Count; i++)
+                for (int i = 0; i < daten.LightData.Count; i++)
                 {
-                    if (daten.LigthData[i].Status == false)
+                    if (daten.LightData[i].Status == false)
                     {
                         allon = false;
                         break;
@@ -191,15 +191,15 @@ namespace Train
             int endIndex;
             // The first page shows up to 12 lights, and paging forward is enabled only when there
             // are more.
-            if (daten.LigthData.Count >= 12)
+            if (daten.LightData.Count >= 12)
             {
                 endIndex = 12;
-                if (daten.LigthData.Count > 12)
+                if (daten.LightData.Count > 12)
                     buttonPre.IsEnabled = true;
             }
             else
             {
-                endIndex = daten.LigthData.Count;
+                endIndex = daten.LightData.Count;
                 buttonPre.IsEnabled = false;
                 buttonBack.IsEnabled = false;
             }
@@ -212,10 +212,10 @@ namespace Train
             // which is clamped to 30, and this button is disabled.
             currentIndex = currentIndex + 12;
             int endIndex = currentIndex + 11;
-            if (endIndex > daten.LigthData.Count)
-                endIndex = daten.LigthData.Count;
+            if (endIndex > daten.LightData.Count)
+                endIndex = daten.LightData.Count;
             buttonBack.IsEnabled = true;
-            if (endIndex >= daten.LigthData.Count)
+            if (endIndex >= daten.LightData.Count)
             {
                 buttonPre.IsEnabled = false;
             }
@@ -237,9 +237,9 @@ namespace Train
 
         private void toggleButtonAllOn_Click(object sender, RoutedEventArgs e)
         {
-            for (int i = 0; i < daten.LigthData.Count; i++)
+            for (int i = 0; i < daten.LightData.Count; i++)
             {
-                daten.LigthData[i].Status = toggleButtonAllOn.IsChecked.Value;
+                daten.LightData[i].Status = toggleButtonAllOn.IsChecked.Value;
                 ClickCheckBox(i, false);
                 // Lets the window repaint between interface calls, so the buttons change one by
                 // one.

@@ -109,14 +109,14 @@ namespace Train
                     daten.SignalData[index].Status = DataItemSignal.SignalStatus.green;
                     b.Background = new SolidColorBrush(Colors.Green);
                     Adress = daten.SignalData[index].AdressGreen;
-                    CommunicationToInterface.Ligth(Adress, daten.SignalData[index].ChanceGreen);
+                    CommunicationToInterface.Light(Adress, daten.SignalData[index].ChanceGreen);
                 }
                 else
                 {
                     daten.SignalData[index].Status = DataItemSignal.SignalStatus.red;
                     b.Background = new SolidColorBrush(Colors.Red);
                     Adress = daten.SignalData[index].AdressRed;
-                    CommunicationToInterface.Ligth(Adress, daten.SignalData[index].ChanceRed);
+                    CommunicationToInterface.Light(Adress, daten.SignalData[index].ChanceRed);
                 }
             }
             else
@@ -126,21 +126,21 @@ namespace Train
                     daten.SignalData[index].Status = DataItemSignal.SignalStatus.green;
                     b.Background = new SolidColorBrush(Colors.Green);
                     Adress = daten.SignalData[index].AdressGreen;
-                    CommunicationToInterface.Ligth(Adress, daten.SignalData[index].ChanceGreen);
+                    CommunicationToInterface.Light(Adress, daten.SignalData[index].ChanceGreen);
                 }
                 else if (daten.SignalData[index].Status == DataItemSignal.SignalStatus.green)
                 {
                     daten.SignalData[index].Status = DataItemSignal.SignalStatus.yellow;
                     b.Background = new SolidColorBrush(Colors.Yellow);
                     Adress = daten.SignalData[index].AdressYellow;
-                    CommunicationToInterface.Ligth(Adress, daten.SignalData[index].ChanceYellow);
+                    CommunicationToInterface.Light(Adress, daten.SignalData[index].ChanceYellow);
                 }
                 else
                 {
                     daten.SignalData[index].Status = DataItemSignal.SignalStatus.red;
                     b.Background = new SolidColorBrush(Colors.Red);
                     Adress = daten.SignalData[index].AdressRed;
-                    CommunicationToInterface.Ligth(Adress, daten.SignalData[index].ChanceRed);
+                    CommunicationToInterface.Light(Adress, daten.SignalData[index].ChanceRed);
                 }
             }
 
