@@ -13,7 +13,7 @@ namespace train
     public partial class MainPage : PhoneApplicationPage
     {
         // 构造函数
-        ObservableCollection<station> stations = new ObservableCollection<station>();
+        ObservableCollection<Flight> flights = new ObservableCollection<Flight>();
         // The client of the latest query; replies to earlier ones are dropped.
         WebClient lastClient;
         /// <summary>
@@ -23,15 +23,14 @@ namespace train
         public MainPage()
         {
             InitializeComponent();
-            DateTime dtmin = System.DateTime.Now;
-            this.datePicker.Value = dtmin;
+            this.datePicker.Value = DateTime.Now;
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
             // The list is emptied before the inputs are checked, so a rejected query also clears
             // the previous results.
-            stations.Clear();
+            flights.Clear();
             if (this.textBox1.Text.Length == 0 || this.textBox2.Text.Length == 0)
             {
                 MessageBox.Show("请输入起点、终点！");
@@ -71,57 +70,57 @@ namespace train
                 {
                     using (XmlReader reader = XmlReader.Create(new StringReader(returnstring)))
                     {
-                        station circumstance = null;
+                        Flight flight = null;
                         while (reader.Read())
                         {
                             if (reader.NodeType == XmlNodeType.Element && reader.Name == "Company")
                             {
                                 // A Company element starts a new flight record; the fields that
                                 // follow fill that record.
-                                circumstance = new station();
-                                circumstance.Company = ("航空公司：" + reader.ReadInnerXml());
+                                flight = new Flight();
+                                flight.Company = ("航空公司：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "AirlineCode")
                             {
-                                circumstance.AirlineCode = ("   航班号：" + reader.ReadInnerXml());
+                                flight.AirlineCode = ("   航班号：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "StartDrome")
                             {
 
-                                circumstance.StartDrome = ("出发机场：" + reader.ReadInnerXml());
+                                flight.StartDrome = ("出发机场：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "ArriveDrome")
                             {
-                                circumstance.ArriveDrome = ("到达机场：" + reader.ReadInnerXml());
+                                flight.ArriveDrome = ("到达机场：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "StartTime")
                             {
-                                circumstance.StartTime = ("出发时间：" + reader.ReadInnerXml());
+                                flight.StartTime = ("出发时间：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "ArriveTime")
                             {
-                                circumstance.ArriveTime = ("到达时间：" + reader.ReadInnerXml());
+                                flight.ArriveTime = ("到达时间：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "Mode")
                             {
-                                circumstance.Mode = ("       机型：" + reader.ReadInnerXml());
+                                flight.Mode = ("       机型：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "AirlineStop")
                             {
-                                circumstance.AirlineStop = ("       经停：" + reader.ReadInnerXml());
+                                flight.AirlineStop = ("       经停：" + reader.ReadInnerXml());
                             }
                             else if (reader.NodeType == XmlNodeType.Element && reader.Name == "Week")
                             {
                                 // Week is treated as each flight's last field: the record is added
                                 // to the list only when Week is read, so a flight without a Week
                                 // element is not shown.
-                                circumstance.Week = ("飞行周期：" + reader.ReadInnerXml());
-                                stations.Add(circumstance);
+                                flight.Week = ("飞行周期：" + reader.ReadInnerXml());
+                                flights.Add(flight);
                             }
                         }
                         // The collection is observable, so later Clear and Add calls update the
                         // list without setting ItemsSource again.
-                        this.rss.ItemsSource = stations;
+                        this.rss.ItemsSource = flights;
                     }
                 }
             }

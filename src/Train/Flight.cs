@@ -5,7 +5,7 @@ using Microsoft.Phone.Controls;
 namespace train
 {
     //从客户端请求的数据的类：
-    public class station
+    public class Flight
     {
         //航空公司：
         public string Company { get; set; }
